@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
-using INACALCPROLib;
 using INACALCPROLib.Stubs;
 using Xunit;
 
@@ -125,9 +125,8 @@ namespace INACALCPROLib.Tests {
         [Fact]
         public void EventInterfaceKeepsItsComIdentity() {
             Assert.Equal(new Guid("54914BA1-E557-11D3-B0D5-0080ADC8C04D"), typeof(_IInaCalcProEvents).GUID);
-            var dispIds = typeof(_IInaCalcProEvents_SinkHelper).GetInterfaceMap(typeof(_IInaCalcProEvents)).InterfaceMethods
-                .ToDictionary(m => m.Name, m => ((DispIdAttribute)Attribute.GetCustomAttribute(m, typeof(DispIdAttribute))).Value);
-            Assert.Equal(new[] { 1, 2, 3, 4, 5, 6 }, new[] { "CheckAtom", "GetAtomValue", "ValueChanged", "CheckCustomFunction", "EvalCustomFunction", "AtomChanged" }.Select(n => dispIds[n]));
+            Assert.Equal(new[] { 1, 2, 3, 4, 5, 6 }, new[] { "CheckAtom", "GetAtomValue", "ValueChanged", "CheckCustomFunction", "EvalCustomFunction", "AtomChanged" }
+                .Select(n => typeof(_IInaCalcProEvents).GetMethod(n).GetCustomAttribute<DispIdAttribute>().Value));
             var guids = typeof(_IInaCalcProEvents).Assembly.GetTypes().Where(t => t.IsImport).Select(t => t.GUID).ToList();
             Assert.Equal(guids.Count, guids.Distinct().Count());
         }
