@@ -5,7 +5,7 @@ namespace INACALCPROLib {
     /// IInaCalcFuncArgTypes Interface
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("C548EA0B-831C-11D4-B0D5-0080ADC8C04D")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface IInaCalcFuncArgTypes : System.Collections.IEnumerable {
         

@@ -7,7 +7,7 @@ namespace INACALCPROLib {
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("54914BA1-E557-11D3-B0D5-0080ADC8C04D")]
     [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface _IInaCalcProEvents {
         
