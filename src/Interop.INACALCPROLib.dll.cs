@@ -103,10 +103,8 @@ namespace INACALCPROLib {
         /// removed.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-            System.Guid tmp2 = new System.Guid(new byte[] { 161, 75, 145, 84, 87, 229, 211, 17, 176, 213, 0, 128, 173, 200, 192, 77 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = tmp;
+            System.Guid eventsInterfaceId = typeof(global::INACALCPROLib._IInaCalcProEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
