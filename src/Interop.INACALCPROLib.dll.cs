@@ -137,23 +137,18 @@ namespace INACALCPROLib {
         public void remove_CheckAtom(global::INACALCPROLib._IInaCalcProEvents_CheckAtomEventHandler value) {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
-                    object tempObject;
-                    global::System.Collections.ArrayList tempArray;
                     int helperCount;
                     int helperIndex;
                     global::INACALCPROLib._IInaCalcProEvents_SinkHelper sinkHelper;
-                    tempObject = m_aEventSinkHelpers;
-                    tempArray = ((global::System.Collections.ArrayList)(tempObject));
-                    helperCount = tempArray.Count;
+                    helperCount = m_aEventSinkHelpers.Count;
                     helperIndex = 0;
                     for (
                     ; (helperIndex < helperCount); 
                     helperIndex = (helperIndex + 1)) {
-                        tempObject = tempArray[helperIndex];
-                        sinkHelper = ((global::INACALCPROLib._IInaCalcProEvents_SinkHelper)(tempObject));
+                        sinkHelper = ((global::INACALCPROLib._IInaCalcProEvents_SinkHelper)(m_aEventSinkHelpers[helperIndex]));
                         if (((sinkHelper.m_CheckAtomDelegate != null) 
                                     && sinkHelper.m_CheckAtomDelegate.Equals(value))) {
-                            tempArray.RemoveAt(helperIndex);
+                            m_aEventSinkHelpers.RemoveAt(helperIndex);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // helperCount is the count before RemoveAt, so a value of 1 means the
                             // list is now empty. The connection point is then released, and the
@@ -192,23 +187,18 @@ namespace INACALCPROLib {
         public void remove_GetAtomValue(global::INACALCPROLib._IInaCalcProEvents_GetAtomValueEventHandler value) {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
-                    object tempObject;
-                    global::System.Collections.ArrayList tempArray;
                     int helperCount;
                     int helperIndex;
                     global::INACALCPROLib._IInaCalcProEvents_SinkHelper sinkHelper;
-                    tempObject = m_aEventSinkHelpers;
-                    tempArray = ((global::System.Collections.ArrayList)(tempObject));
-                    helperCount = tempArray.Count;
+                    helperCount = m_aEventSinkHelpers.Count;
                     helperIndex = 0;
                     for (
                     ; (helperIndex < helperCount); 
                     helperIndex = (helperIndex + 1)) {
-                        tempObject = tempArray[helperIndex];
-                        sinkHelper = ((global::INACALCPROLib._IInaCalcProEvents_SinkHelper)(tempObject));
+                        sinkHelper = ((global::INACALCPROLib._IInaCalcProEvents_SinkHelper)(m_aEventSinkHelpers[helperIndex]));
                         if (((sinkHelper.m_GetAtomValueDelegate != null) 
                                     && sinkHelper.m_GetAtomValueDelegate.Equals(value))) {
-                            tempArray.RemoveAt(helperIndex);
+                            m_aEventSinkHelpers.RemoveAt(helperIndex);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((helperCount > 1)) {
                                 break;
@@ -242,23 +232,18 @@ namespace INACALCPROLib {
         public void remove_ValueChanged(global::INACALCPROLib._IInaCalcProEvents_ValueChangedEventHandler value) {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
-                    object tempObject;
-                    global::System.Collections.ArrayList tempArray;
                     int helperCount;
                     int helperIndex;
                     global::INACALCPROLib._IInaCalcProEvents_SinkHelper sinkHelper;
-                    tempObject = m_aEventSinkHelpers;
-                    tempArray = ((global::System.Collections.ArrayList)(tempObject));
-                    helperCount = tempArray.Count;
+                    helperCount = m_aEventSinkHelpers.Count;
                     helperIndex = 0;
                     for (
                     ; (helperIndex < helperCount); 
                     helperIndex = (helperIndex + 1)) {
-                        tempObject = tempArray[helperIndex];
-                        sinkHelper = ((global::INACALCPROLib._IInaCalcProEvents_SinkHelper)(tempObject));
+                        sinkHelper = ((global::INACALCPROLib._IInaCalcProEvents_SinkHelper)(m_aEventSinkHelpers[helperIndex]));
                         if (((sinkHelper.m_ValueChangedDelegate != null) 
                                     && sinkHelper.m_ValueChangedDelegate.Equals(value))) {
-                            tempArray.RemoveAt(helperIndex);
+                            m_aEventSinkHelpers.RemoveAt(helperIndex);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((helperCount > 1)) {
                                 break;
@@ -292,23 +277,18 @@ namespace INACALCPROLib {
         public void remove_CheckCustomFunction(global::INACALCPROLib._IInaCalcProEvents_CheckCustomFunctionEventHandler value) {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
-                    object tempObject;
-                    global::System.Collections.ArrayList tempArray;
                     int helperCount;
                     int helperIndex;
                     global::INACALCPROLib._IInaCalcProEvents_SinkHelper sinkHelper;
-                    tempObject = m_aEventSinkHelpers;
-                    tempArray = ((global::System.Collections.ArrayList)(tempObject));
-                    helperCount = tempArray.Count;
+                    helperCount = m_aEventSinkHelpers.Count;
                     helperIndex = 0;
                     for (
                     ; (helperIndex < helperCount); 
                     helperIndex = (helperIndex + 1)) {
-                        tempObject = tempArray[helperIndex];
-                        sinkHelper = ((global::INACALCPROLib._IInaCalcProEvents_SinkHelper)(tempObject));
+                        sinkHelper = ((global::INACALCPROLib._IInaCalcProEvents_SinkHelper)(m_aEventSinkHelpers[helperIndex]));
                         if (((sinkHelper.m_CheckCustomFunctionDelegate != null) 
                                     && sinkHelper.m_CheckCustomFunctionDelegate.Equals(value))) {
-                            tempArray.RemoveAt(helperIndex);
+                            m_aEventSinkHelpers.RemoveAt(helperIndex);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((helperCount > 1)) {
                                 break;
@@ -342,23 +322,18 @@ namespace INACALCPROLib {
         public void remove_EvalCustomFunction(global::INACALCPROLib._IInaCalcProEvents_EvalCustomFunctionEventHandler value) {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
-                    object tempObject;
-                    global::System.Collections.ArrayList tempArray;
                     int helperCount;
                     int helperIndex;
                     global::INACALCPROLib._IInaCalcProEvents_SinkHelper sinkHelper;
-                    tempObject = m_aEventSinkHelpers;
-                    tempArray = ((global::System.Collections.ArrayList)(tempObject));
-                    helperCount = tempArray.Count;
+                    helperCount = m_aEventSinkHelpers.Count;
                     helperIndex = 0;
                     for (
                     ; (helperIndex < helperCount); 
                     helperIndex = (helperIndex + 1)) {
-                        tempObject = tempArray[helperIndex];
-                        sinkHelper = ((global::INACALCPROLib._IInaCalcProEvents_SinkHelper)(tempObject));
+                        sinkHelper = ((global::INACALCPROLib._IInaCalcProEvents_SinkHelper)(m_aEventSinkHelpers[helperIndex]));
                         if (((sinkHelper.m_EvalCustomFunctionDelegate != null) 
                                     && sinkHelper.m_EvalCustomFunctionDelegate.Equals(value))) {
-                            tempArray.RemoveAt(helperIndex);
+                            m_aEventSinkHelpers.RemoveAt(helperIndex);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((helperCount > 1)) {
                                 break;
@@ -392,23 +367,18 @@ namespace INACALCPROLib {
         public void remove_AtomChanged(global::INACALCPROLib._IInaCalcProEvents_AtomChangedEventHandler value) {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
-                    object tempObject;
-                    global::System.Collections.ArrayList tempArray;
                     int helperCount;
                     int helperIndex;
                     global::INACALCPROLib._IInaCalcProEvents_SinkHelper sinkHelper;
-                    tempObject = m_aEventSinkHelpers;
-                    tempArray = ((global::System.Collections.ArrayList)(tempObject));
-                    helperCount = tempArray.Count;
+                    helperCount = m_aEventSinkHelpers.Count;
                     helperIndex = 0;
                     for (
                     ; (helperIndex < helperCount); 
                     helperIndex = (helperIndex + 1)) {
-                        tempObject = tempArray[helperIndex];
-                        sinkHelper = ((global::INACALCPROLib._IInaCalcProEvents_SinkHelper)(tempObject));
+                        sinkHelper = ((global::INACALCPROLib._IInaCalcProEvents_SinkHelper)(m_aEventSinkHelpers[helperIndex]));
                         if (((sinkHelper.m_AtomChangedDelegate != null) 
                                     && sinkHelper.m_AtomChangedDelegate.Equals(value))) {
-                            tempArray.RemoveAt(helperIndex);
+                            m_aEventSinkHelpers.RemoveAt(helperIndex);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((helperCount > 1)) {
                                 break;
